@@ -15,7 +15,7 @@ namespace ClipBird
 		private void btGenerate_Click(object sender, RoutedEventArgs e)
 		{
 			// Setting DialogResult requires ShowDialog and already closes the window.
-			base.DialogResult = true;
+			this.DialogResult = true;
 			this.Close();
 		}
 
